@@ -30,7 +30,14 @@ namespace Subiekt_excel_import
             this.textBoxNip = new System.Windows.Forms.TextBox();
             this.labelKlucz = new System.Windows.Forms.Label();
             this.textBoxKlucz = new System.Windows.Forms.TextBox();
+            this.labelPlik = new System.Windows.Forms.Label();
+            this.textBoxPlik = new System.Windows.Forms.TextBox();
+            this.buttonPlik = new System.Windows.Forms.Button();
             this.buttonImportuj = new System.Windows.Forms.Button();
+            this.progressBar = new System.Windows.Forms.ProgressBar();
+            this.textBoxLog = new System.Windows.Forms.TextBox();
+            this.backgroundWorker = new System.ComponentModel.BackgroundWorker();
+            this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.SuspendLayout();
             // 
             // labelNip
@@ -61,23 +68,77 @@ namespace Subiekt_excel_import
             this.textBoxKlucz.Size = new System.Drawing.Size(200, 20);
             this.textBoxKlucz.TabIndex = 1;
             // 
+            // labelPlik
+            // 
+            this.labelPlik.AutoSize = true;
+            this.labelPlik.Location = new System.Drawing.Point(12, 67);
+            this.labelPlik.Name = "labelPlik";
+            this.labelPlik.Text = "Plik Excel:";
+            // 
+            // textBoxPlik
+            // 
+            this.textBoxPlik.Location = new System.Drawing.Point(110, 64);
+            this.textBoxPlik.Name = "textBoxPlik";
+            this.textBoxPlik.Size = new System.Drawing.Size(260, 20);
+            this.textBoxPlik.TabIndex = 2;
+            // 
+            // buttonPlik
+            // 
+            this.buttonPlik.Location = new System.Drawing.Point(376, 62);
+            this.buttonPlik.Name = "buttonPlik";
+            this.buttonPlik.Size = new System.Drawing.Size(32, 23);
+            this.buttonPlik.TabIndex = 3;
+            this.buttonPlik.Text = "...";
+            this.buttonPlik.Click += new System.EventHandler(this.buttonPlik_Click);
+            // 
             // buttonImportuj
             // 
-            this.buttonImportuj.Location = new System.Drawing.Point(110, 64);
+            this.buttonImportuj.Location = new System.Drawing.Point(110, 90);
             this.buttonImportuj.Name = "buttonImportuj";
             this.buttonImportuj.Size = new System.Drawing.Size(100, 23);
-            this.buttonImportuj.TabIndex = 2;
+            this.buttonImportuj.TabIndex = 4;
             this.buttonImportuj.Text = "Importuj";
             this.buttonImportuj.Click += new System.EventHandler(this.buttonImportuj_Click);
             // 
+            // progressBar
+            // 
+            this.progressBar.Location = new System.Drawing.Point(12, 119);
+            this.progressBar.Name = "progressBar";
+            this.progressBar.Size = new System.Drawing.Size(396, 23);
+            // 
+            // textBoxLog
+            // 
+            this.textBoxLog.Location = new System.Drawing.Point(12, 148);
+            this.textBoxLog.Multiline = true;
+            this.textBoxLog.Name = "textBoxLog";
+            this.textBoxLog.ReadOnly = true;
+            this.textBoxLog.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxLog.Size = new System.Drawing.Size(396, 200);
+            // 
+            // backgroundWorker
+            // 
+            this.backgroundWorker.WorkerReportsProgress = true;
+            this.backgroundWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_DoWork);
+            this.backgroundWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_ProgressChanged);
+            this.backgroundWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_RunWorkerCompleted);
+            // 
+            // openFileDialog
+            // 
+            this.openFileDialog.Filter = "Pliki Excel (*.xlsx;*.xls)|*.xlsx;*.xls";
+            // 
             // Form1
             // 
-            this.ClientSize = new System.Drawing.Size(420, 100);
+            this.ClientSize = new System.Drawing.Size(420, 360);
             this.Controls.Add(this.labelNip);
             this.Controls.Add(this.textBoxNip);
             this.Controls.Add(this.labelKlucz);
             this.Controls.Add(this.textBoxKlucz);
+            this.Controls.Add(this.labelPlik);
+            this.Controls.Add(this.textBoxPlik);
+            this.Controls.Add(this.buttonPlik);
             this.Controls.Add(this.buttonImportuj);
+            this.Controls.Add(this.progressBar);
+            this.Controls.Add(this.textBoxLog);
             this.Name = "Form1";
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -89,6 +150,13 @@ namespace Subiekt_excel_import
         private System.Windows.Forms.TextBox textBoxNip;
         private System.Windows.Forms.Label labelKlucz;
         private System.Windows.Forms.TextBox textBoxKlucz;
+        private System.Windows.Forms.Label labelPlik;
+        private System.Windows.Forms.TextBox textBoxPlik;
+        private System.Windows.Forms.Button buttonPlik;
         private System.Windows.Forms.Button buttonImportuj;
+        private System.Windows.Forms.ProgressBar progressBar;
+        private System.Windows.Forms.TextBox textBoxLog;
+        private System.ComponentModel.BackgroundWorker backgroundWorker;
+        private System.Windows.Forms.OpenFileDialog openFileDialog;
     }
 }
