@@ -36,7 +36,7 @@ namespace Subiekt_excel_import
                 // Branches are tested in order and the first match wins, so any text containing
                 // "01" maps here even if it also names a later group. Single digits are compared
                 // exactly, while two-digit forms such as "01" are searched anywhere in the text.
-                if (wartosc == "1" || wartosc.Contains("01") || wartosc.Contains("napoje alkoholowe"))
+                if (wartosc == "1" || wartosc.Contains("01") || wartosc.Contains("napoje alkoholowe") || wartosc.Contains("napojealk"))
                 {
                     zwracany = OznaczenieJpkVatEnum.gtaOznaczJpkVat01_NapojeAlk;
                 }

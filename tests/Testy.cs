@@ -11,6 +11,7 @@ public class Testy
     [Fact]
     public void Znajdz_rozpoznaje_grupy_i_procedury()
     {
+        Assert.Equal(OznaczenieJpkVatEnum.gtaOznaczJpkVat01_NapojeAlk, SzukaczOznaczeniaJpkVat.Znajdz("NapojeAlkoholowe"));
         Assert.Equal(OznaczenieJpkVatEnum.gtaOznaczJpkVat02_Paliwa, SzukaczOznaczeniaJpkVat.Znajdz("2"));
         Assert.Equal(OznaczenieJpkVatEnum.gtaOznaczJpkVat06_UrzElektr, SzukaczOznaczeniaJpkVat.Znajdz("06"));
         Assert.Equal(OznaczenieJpkVatEnum.gtaOznaczJpkVat13_UslTransIMag, SzukaczOznaczeniaJpkVat.Znajdz("USŁUGI Transportowe i Magazynowe"));
