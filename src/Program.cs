@@ -15,10 +15,9 @@ namespace Subiekt_excel_import
             // it.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Form1 zaladuj = new Form1();
             // ShowDialog runs the form's own message loop, so Main returns once the form is
             // closed.
-            zaladuj.ShowDialog();
+            new Form1().ShowDialog();
             
         }
     }
