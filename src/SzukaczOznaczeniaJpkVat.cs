@@ -52,7 +52,7 @@ namespace Subiekt_excel_import
                 {
                     zwracany = OznaczenieJpkVatEnum.gtaOznaczJpkVat04_Tyton;
                 }
-                else if (wartosc == "5" || wartosc.Contains("05") || wartosc.Contains("odpady") || wartosc.Contains("odpady"))
+                else if (wartosc == "5" || wartosc.Contains("05") || wartosc.Contains("odpady"))
                 {
                     zwracany = OznaczenieJpkVatEnum.gtaOznaczJpkVat05_Odpady;
                 }
